@@ -41,9 +41,8 @@ namespace Server.Helmets.Query.SDK.Models.IncomingEvents {
     /// <value>The MessageDescriptor.</value>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 1 relies on this message being the second message type declared in the descriptor
-      // file.
-      get { return global::Server.Helmets.Query.SDK.Models.IncomingEvents.PpeReflection.Descriptor.MessageTypes[1]; }
+      // Index 0: Ppes is the only message type declared in the descriptor file.
+      get { return global::Server.Helmets.Query.SDK.Models.IncomingEvents.PpeReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
