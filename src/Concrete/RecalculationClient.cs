@@ -40,9 +40,9 @@ public class RecalculationClient : IRecalculationService, IDisposable
     /// </summary>
     public Task<IEnumerable<RecalculationResponse>> ListAsync(RecalculationRequest request)
     {
-        // The request argument is never sent: every call lists all jobs at /Recalculation with the
-        // default method.
-        return _httpApiClient.RequestAsync<IEnumerable<RecalculationResponse>, RecalculationResponse>("/Recalculation");
+        // GET, the wrapper's default method, so From travels in the query; failures arrive as
+        // RecalculationFail.
+        return _httpApiClient.RequestAsync<IEnumerable<RecalculationResponse>, RecalculationFail>("/Recalculation", request);
     }
     public Task<RecalculationCreateResponse> CreateAsync(RecalculationCreateRequest request)
     {
