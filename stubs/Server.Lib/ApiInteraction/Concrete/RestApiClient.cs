@@ -50,7 +50,7 @@ public class RestApiClient : IHttpApiClient
         foreach (var property in request.GetType().GetProperties())
         {
             var value = property.GetValue(request);
-            var values = value is IEnumerable items and not string ? items.Cast<object>() : new[] { value };
+            var values = value is IEnumerable items and not string ? items.Cast<object?>() : [value];
             foreach (var item in values.Where(v => v != null))
             {
                 var text = item is DateTimeOffset date ? date.ToString("o") : Convert.ToString(item, System.Globalization.CultureInfo.InvariantCulture);
