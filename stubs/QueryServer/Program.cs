@@ -29,9 +29,7 @@ app.MapPost("/Incidents", (IncidentsRequest r) =>
     var order = typeof(IncidentProperties).GetProperty(string.IsNullOrEmpty(r.OrderBy) ? "EventTime" : r.OrderBy, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
     if (order == null)
         return Results.BadRequest($"Unknown OrderBy {r.OrderBy}");
-    return Results.Ok(Page(Of(r.Serials)
-        .Where(i => i.EventTime >= (r.From ?? DateTimeOffset.MinValue) && i.EventTime <= (r.To ?? DateTimeOffset.MaxValue))
-        .OrderBy(order.GetValue).Take(r.Take)));
+    return Results.Ok(Page(Of(r.Serials, r.From, r.To).OrderBy(order.GetValue).Take(r.Take)));
 });
 app.MapPost("/Incidents/LongPolling", (IncidentsLongPollingRequest r) =>
     Page(Of(r.Serials).Where(i => r.LastReceiptTime == null || i.ReceiptTime > r.LastReceiptTime).OrderBy(i => i.ReceiptTime)));
@@ -78,16 +76,14 @@ app.MapGet("/Recalculation", (string? from) =>
             return new RecalculationResponse
             {
                 UniqSerials = serials, MinEventTime = j.From, MaxEventTime = j.To, Serials = serials,
-                ReceivedTimes = serials.Select(s => Of([s]).Where(i => i.EventTime >= j.From && i.EventTime <= j.To)
-                    .Select(i => i.ReceiptTime.UtcDateTime).DefaultIfEmpty().Max()).ToArray(),
+                ReceivedTimes = serials.Select(s => Of([s], j.From, j.To).Select(i => i.ReceiptTime.UtcDateTime).DefaultIfEmpty().Max()).ToArray(),
             };
         }).ToArray());
 });
 
 app.MapPost("/Raw/Get", (RawRequest r) =>
 {
-    var found = Of(r.Serials)
-        .Where(i => i.EventTime >= r.From && i.EventTime <= r.To && r.Metrics?.Contains(MetricOf(i.Type)) == true)
+    var found = Of(r.Serials, r.From, r.To).Where(i => r.Metrics?.Contains(MetricOf(i.Type)) == true)
         .OrderBy(i => i.EventTime).Skip(r.Skip ?? 0).Take(r.Take ?? int.MaxValue).ToArray<object>();
     return new RawResponse { From = r.From, To = r.To, Count = found.Length, Data = found };
 });
@@ -116,7 +112,7 @@ app.MapGet("/State/Stats", (HttpRequest q) => ForHelmet(q, (h, to) =>
         Period = new PeriodModel { From = from, To = to },
         Events = new HelmetEventsResponse
         {
-            Data = Of([h.Serial]).Where(i => i.EventTime >= from && i.EventTime <= to).Select(i => new HelmetAnyTypeEventProperties
+            Data = Of([h.Serial], from, to).Select(i => new HelmetAnyTypeEventProperties
                 { Type = Enum.Parse<PublicEventType>(i.Type.ToString()), EventTime = i.EventTime, ReceivedTime = i.ReceiptTime }).ToArray(),
         },
     });
@@ -149,7 +145,9 @@ app.MapPost("/Reports/GeofencesStats", (StatsRequest<HelmetActivityItem> r) => n
 
 app.Run();
 
-IEnumerable<IncidentProperties> Of(long[]? serials) => incidents.Where(i => serials?.Contains(i.Serial) == true);
+// The incidents of the serials whose event time lies between the bounds given, both included.
+IEnumerable<IncidentProperties> Of(long[]? serials, DateTimeOffset? from = null, DateTimeOffset? to = null) => incidents.Where(i =>
+    serials?.Contains(i.Serial) == true && i.EventTime >= (from ?? DateTimeOffset.MinValue) && i.EventTime <= (to ?? DateTimeOffset.MaxValue));
 
 IncidentsResponse Page(IEnumerable<IncidentProperties> found)
 {
