@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.Net;
 using System.Text.Json;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -54,6 +55,8 @@ public class ClientsTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Equal(6u, history.Data[1].Version!.SoftwareVersion);
         Assert.Empty(before.Data);
         Assert.Equal((Dec1, Dec1.AddHours(12)), (stats.Period!.From, stats.Period.To));
+        var track = new HelmetTrackProperties { Serial = Moscow, From = stats.Period.From, To = stats.Period.To };
+        Assert.True(Validator.TryValidateObject(track, new ValidationContext(track), null, true));
         Assert.Equal([PublicEventType.Shock, PublicEventType.Shock, PublicEventType.Fall, PublicEventType.DangerZone, PublicEventType.DangerZone],
             stats.Events!.Data.Select(e => e.Type));
     }
@@ -106,6 +109,7 @@ public class ClientsTests : IClassFixture<WebApplicationFactory<Program>>
 
         Assert.Equal([IncidentType.Shock, IncidentType.DangerZone], list.Data.Select(i => i.Type));
         Assert.Equal(5, shock.Shock!.ThresholdLevel);
+        Assert.True(Validator.TryValidateObject(shock, new ValidationContext(shock), null, true));
         Assert.Equal((shock.ReceiptTime, list.Data[1].ReceiptTime), (list.OldestReceiptTime, list.LastReceiptTime));
         Assert.Equal("helmet checked", comment.Comment);
         Assert.Equal("helmet checked", again.Data[0].Shock!.Comment);

@@ -20,13 +20,13 @@ public record HelmetTrackProperties{
 	/// <summary>
 	/// Время начала трека гака в формате Unix.
 	/// </summary>
-	[Range(0, 253402300799L)]
+	[Range(typeof(DateTimeOffset), "1970-01-01T00:00:00Z", "9999-12-31T23:59:59Z")]
 	public required DateTimeOffset From { get; set; }
 
 	/// <summary>
 	/// Время конца трека гака в формате Unix.
 	/// </summary>
-	[Range(0, 253402300799L)]
+	[Range(typeof(DateTimeOffset), "1970-01-01T00:00:00Z", "9999-12-31T23:59:59Z")]
 	public required DateTimeOffset To { get; set; }
 
 	/// <summary>

@@ -24,13 +24,13 @@ public record IncidentProperties{
 	/// <summary>
 	/// Время фиксации события в формате Unix.
 	/// </summary>
-	[Range(0, 253402300799L)]
+	[Range(typeof(DateTimeOffset), "1970-01-01T00:00:00Z", "9999-12-31T23:59:59Z")]
 	public required DateTimeOffset EventTime { get; set; }
 
 	/// <summary>
 	/// Время приема события на сервер в формате Unix.
 	/// </summary>
-	[Range(0, 253402300799L)]
+	[Range(typeof(DateTimeOffset), "1970-01-01T00:00:00Z", "9999-12-31T23:59:59Z")]
 	public required DateTimeOffset ReceiptTime { get; set; }
 
 	/// <summary>
