@@ -4,11 +4,6 @@ namespace Server.Helmets.Query.SDK.Concrete.Helpers;
 
 public static class DateTimeHelper
 {
-    /// <summary>
-    /// One second is 10,000,000 ticks of 100 ns.
-    /// </summary>
-    private const int _ticksInSecond = 10000000;
-
     public static DateTimeOffset GetDate(DateTimeOffset date)
     {
         // Midnight of the same calendar day, keeping the original offset.
@@ -20,13 +15,13 @@ public static class DateTimeHelper
     /// </summary>
     public static DateTimeOffset DateTimeCeiling(DateTimeOffset date, int interval)
     {
-        var ticks = (long)(Math.Ceiling(date.Ticks / (double)_ticksInSecond / interval) * interval) * _ticksInSecond;
+        var ticks = (long)(Math.Ceiling(date.Ticks / (double)TimeSpan.TicksPerSecond / interval) * interval) * TimeSpan.TicksPerSecond;
         return new DateTimeOffset(new DateTime(ticks), date.Offset);
     }
     public static DateTimeOffset DateTimeFloor(DateTimeOffset date, int interval)
     {
         // Going through double can lose tick precision on far-off dates.
-        var ticks = (long)(Math.Floor(date.Ticks / (double)_ticksInSecond / interval) * interval) * _ticksInSecond;
+        var ticks = (long)(Math.Floor(date.Ticks / (double)TimeSpan.TicksPerSecond / interval) * interval) * TimeSpan.TicksPerSecond;
         return new DateTimeOffset(new DateTime(ticks), date.Offset);
     }
 }
