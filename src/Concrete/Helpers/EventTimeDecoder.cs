@@ -31,7 +31,7 @@ public static class EventTimeDecoder
     public static DateTimeOffset Decode(ulong eventTime)
     {
         // The ulong overload reads milliseconds from the same base, not seconds.
-        return DateTimeOffset.FromUnixTimeMilliseconds((long)eventTime + TimeDelta * 1000);
+        return DateTimeOffset.FromUnixTimeMilliseconds((long)eventTime + TimeDelta * TimeSpan.MillisecondsPerSecond);
     }
     public static uint Encode(DateTimeOffset eventTime)
     {
@@ -41,7 +41,7 @@ public static class EventTimeDecoder
 
     public static ulong EncodeMs(DateTimeOffset eventTime)
     {
-        return (ulong)(eventTime.ToUnixTimeMilliseconds() - TimeDelta * 1000);
+        return (ulong)(eventTime.ToUnixTimeMilliseconds() - TimeDelta * TimeSpan.MillisecondsPerSecond);
     }
 
 }
