@@ -31,8 +31,7 @@ public static class SerialCoder
 
         var serialBytes = Convert.FromBase64String(sb.ToString());
         // Reads only the first 4 decoded bytes; the uint is widened to long.
-        var serialId = BitConverter.ToUInt32(serialBytes);
-        return serialId;
+        return BitConverter.ToUInt32(serialBytes);
     }
     public static string Encode(uint serial)
     {
