@@ -46,10 +46,7 @@ public record HelmetEventsResponse
     /// Defaults to every PublicEventType value, so a response built without setting Types still
     /// lists all kinds; adding an enum member widens this list with no change here.
     /// </summary>
-    public PublicEventType[] Types { get; set; } =
-    Enum.GetValues(typeof(PublicEventType))
-         .Cast<PublicEventType>()
-         .ToArray();
+    public PublicEventType[] Types { get; set; } = Enum.GetValues<PublicEventType>();
 }
 
 /// <summary>
